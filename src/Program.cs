@@ -20,7 +20,7 @@ namespace Casino_Soft_3
         /// </summary>
         static double saldoLevantado = 0;
         /// <summary>
-        /// Running total of accepted deposits. Only the exact amounts that Deposito accepts are
+        /// Running total of accepted deposits. Only the amounts that Deposito accepts are
         /// added here.
         /// </summary>
         static double saldoDepositado = 0;
@@ -108,6 +108,8 @@ namespace Casino_Soft_3
                 System.Console.WriteLine("---------------------------------------------------------");
                 System.Console.WriteLine("4 - Transferencias dos Valores");
                 System.Console.WriteLine("---------------------------------------------------------");
+                System.Console.WriteLine("5 - Loja");
+                System.Console.WriteLine("---------------------------------------------------------");
                 System.Console.WriteLine("0 - Sair");
                 System.Console.WriteLine("---------------------------------------------------------");
 
@@ -135,6 +137,10 @@ namespace Casino_Soft_3
 
                     case 4:
                         BancaConsulta();
+                        break;
+
+                    case 5:
+                        loja();
                         break;
 
                     default:
@@ -174,9 +180,7 @@ namespace Casino_Soft_3
                 System.Console.WriteLine("---------------------------------------------------------");
                 System.Console.WriteLine(" 3 - Gasto em Dinheiro");
                 System.Console.WriteLine("---------------------------------------------------------");
-                // The printed code number here differs from the menu number above it. Both are
-                // only display text, because no input in this method acts on them.
-                System.Console.WriteLine("Codigo: 5 = " + saldoDePerdidoEmTerMaisDinheiroEMaisNada + " kz");
+                System.Console.WriteLine("Codigo: 3 = " + saldoDePerdidoEmTerMaisDinheiroEMaisNada + " kz");
                 System.Console.WriteLine("---------------------------------------------------------");
                 System.Console.WriteLine(" 4 - Dinheiro");
                 System.Console.WriteLine("---------------------------------------------------------");
@@ -397,15 +401,13 @@ namespace Casino_Soft_3
                 System.Console.WriteLine("Seja Milionário  agora: " + MilionarioA);
                 System.Console.WriteLine("---------------------------------------------------------");
 
-                // The lucky number shown in this heading and in the next two lines is MilionarioB.
-                // The row that pays on MilionarioC shows MilionarioC only in its own result line.
                 System.Console.WriteLine("Milionário de 1.000.000,00 kz número da sorte: "+ MilionarioB);
                 System.Console.WriteLine("---------------------------------------------------------");
 
                 System.Console.WriteLine("Milionário: " + MilionarioB  +" Ganhou um valor de: "+ MilionarioAQueGanhaUmValor +" kz");
                 System.Console.WriteLine("---------------------------------------------------------");
 
-                System.Console.WriteLine("Milionário  de 5.000.000,00 kz, número da sorte: " + MilionarioB);
+                System.Console.WriteLine("Milionário  de 5.000.000,00 kz, número da sorte: " + MilionarioC);
                 System.Console.WriteLine("---------------------------------------------------------");
 
                 System.Console.WriteLine("Milionário: " + MilionarioC + " Ganhou o valor: " + MilionarioD + " kz");
@@ -450,7 +452,7 @@ namespace Casino_Soft_3
                 // The payout is the sum of the amounts of every row that matches MilionarioA. With
                 // 8 rows at a 1-in-9 chance each, about 8/9 of a match is expected per card.
                 // Example: if rows B and E match with 400000 and 3000000, the payout is 3400000.
-                int GanhouTotalR = 0;
+                long GanhouTotalR = 0;
 
                 if (MilionarioB == MilionarioA)
                     GanhouTotalR = GanhouTotalR + MilionarioAQueGanhaUmValor;
@@ -646,8 +648,8 @@ namespace Casino_Soft_3
         }
 
         /// <summary>
-        /// Accepts only the two exact amounts 20000000 and 100000000. Values between them are
-        /// ignored even though the prompt describes a range.
+        /// Accepts any amount from 20000000 to 100000000, both ends included, as the prompt
+        /// describes.
         /// </summary>
         private static void Deposito()
         {
@@ -661,9 +663,9 @@ namespace Casino_Soft_3
             // Non-numeric or out-of-range input throws here, as with every int.Parse in this file.
             int deposito = int.Parse(System.Console.ReadLine());
 
-            // Example: 20000000 is credited, while 50000000 changes nothing and only waits for a
+            // Example: 50000000 is credited, while 10000000 changes nothing and only waits for a
             // key.
-            if(deposito == 100000000 || deposito == 20000000)
+            if(deposito >= 20000000 && deposito <= 100000000)
             {
                 saldo = saldo + deposito;
                 saldoDepositado = saldoDepositado + deposito;
@@ -740,10 +742,9 @@ namespace Casino_Soft_3
 
             System.Console.WriteLine("Bilhete premiado:" + BilhetePremiado);
 
-            // The guess starts as the current balance. The prompt only repeats while that value is
-            // below 10, so with a balance of 10 or more no number is asked for and the balance
-            // itself is compared with the ticket.
-            double input = saldo;
+            // The guess starts at 0, so the prompt always comes, and it repeats while the guess is
+            // below 10.
+            double input = 0;
 
             while (input< 10)
             {
