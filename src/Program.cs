@@ -113,9 +113,9 @@ namespace Casino_Soft_3
                 System.Console.WriteLine("0 - Sair");
                 System.Console.WriteLine("---------------------------------------------------------");
 
-                // int.Parse throws on empty or non-numeric input and on values outside the int
-                // range. Nothing here catches it, so such input ends the program.
-                opcion = int.Parse(System.Console.ReadLine());
+                // Empty or non-numeric input, and values outside the int range, read as -1, so
+                // they print "Opção inválida" like any other unknown number.
+                opcion = int.TryParse(System.Console.ReadLine(), out int numero) ? numero : -1;
 
 
                 switch (opcion)
@@ -189,7 +189,7 @@ namespace Casino_Soft_3
                 System.Console.WriteLine("0 - Sair");
                 System.Console.WriteLine("---------------------------------------------------------");
 
-                opcion = int.Parse(System.Console.ReadLine());
+                opcion = int.TryParse(System.Console.ReadLine(), out int numero) ? numero : -1;
 
                 switch (opcion)
                 {
@@ -259,7 +259,7 @@ namespace Casino_Soft_3
                     System.Console.WriteLine("Digite o número da opção, Sr: " + nome);
                     System.Console.WriteLine("---------------------------------------------------------");
 
-                    opcion = int.Parse(System.Console.ReadLine());
+                    opcion = int.TryParse(System.Console.ReadLine(), out int numero) ? numero : -1;
 
                     if (opcion == 0)
                         return;
@@ -318,7 +318,7 @@ namespace Casino_Soft_3
                 System.Console.WriteLine("Digite o número da opção, Sr: " + nome);
                 System.Console.WriteLine("---------------------------------------------------------");
 
-                opcion = int.Parse(System.Console.ReadLine());
+                opcion = int.TryParse(System.Console.ReadLine(), out int numero) ? numero : -1;
 
                 if (opcion == 0)
                     return;
@@ -624,7 +624,7 @@ namespace Casino_Soft_3
                 System.Console.WriteLine("0 - Sair");
                 System.Console.WriteLine("---------------------------------------------------------");
 
-                opcion = int.Parse(System.Console.ReadLine());
+                opcion = int.TryParse(System.Console.ReadLine(), out int numero) ? numero : -1;
 
                 switch (opcion)
                 {
@@ -660,8 +660,9 @@ namespace Casino_Soft_3
             System.Console.WriteLine("---------------------------------------------------------");
 
 
-            // Non-numeric or out-of-range input throws here, as with every int.Parse in this file.
-            int deposito = int.Parse(System.Console.ReadLine());
+            // Non-numeric or out-of-range input reads as -1, as with every number read in this
+            // file, and so changes nothing.
+            int deposito = int.TryParse(System.Console.ReadLine(), out int numero) ? numero : -1;
 
             // Example: 50000000 is credited, while 10000000 changes nothing and only waits for a
             // key.
@@ -703,12 +704,11 @@ namespace Casino_Soft_3
             System.Console.WriteLine("---------------------------------------------------------");
             System.Console.WriteLine("Sr: " + nome);
             System.Console.WriteLine("---------------------------------------------------------");
-            int input = int.Parse(System.Console.ReadLine());
+            int input = int.TryParse(System.Console.ReadLine(), out int numero) ? numero : -1;
             System.Console.WriteLine("---------------------------------------------------------");
 
-            // A negative input passes this test. It then raises the balance and lowers
-            // saldoLevantado.
-            if (saldo - input < 0)
+            // A negative input is refused like an amount the balance does not cover.
+            if (input < 0 || saldo - input < 0)
             {
                 System.Console.WriteLine("---------------------------------------------------------");
                 System.Console.WriteLine("Na sua Conta não se encontra esse valor digitado !");
@@ -757,7 +757,7 @@ namespace Casino_Soft_3
                 System.Console.WriteLine("---------------------------------------------------------");
 
                 // Any guess of 10 or more ends the loop. Guesses from 1 to 9 are asked again.
-                input = int.Parse(System.Console.ReadLine());
+                input = int.TryParse(System.Console.ReadLine(), out int numero) ? numero : -1;
 
             }
            
@@ -818,9 +818,9 @@ namespace Casino_Soft_3
         /// </summary>
         private static void LotariaPlantaArquitetonicaDoColegio()
         {
-            // This check runs after Lotaria has already taken 15966666, so it uses the reduced
-            // balance before the refund below.
-            if (saldo - 479000 < 0)
+            // This check runs after Lotaria has already taken 15966666, so it adds that fee back,
+            // as the swap below does, before it compares.
+            if (saldo + 15966666 - 479000 < 0)
             {
                 System.Console.WriteLine("O valor para jogar é de: 479.000,00 kz !");
                 System.Console.WriteLine("---------------------------------------------------------");
@@ -945,7 +945,7 @@ namespace Casino_Soft_3
                     System.Console.WriteLine("---------------------------------------------------------");
                     System.Console.WriteLine("");
 
-                    opcion = int.Parse(System.Console.ReadLine());
+                    opcion = int.TryParse(System.Console.ReadLine(), out int numero) ? numero : -1;
 
                     switch (opcion)
                     {
@@ -973,8 +973,8 @@ namespace Casino_Soft_3
         /// </summary>
         private static void LotariaPlantaArquitetonicaDaResidenciaT2()
         {
-            // Checked against the balance after Lotaria's debit, as in the school plan.
-            if (saldo - 479000 < 0)
+            // Checked with Lotaria's fee added back, as in the school plan.
+            if (saldo + 15966666 - 479000 < 0)
             {
                 System.Console.WriteLine("O valor para jogar é de: 479.000,00 kz !");
                 System.Console.WriteLine("---------------------------------------------------------");
@@ -1061,7 +1061,7 @@ namespace Casino_Soft_3
                     System.Console.WriteLine("---------------------------------------------------------");
                     System.Console.WriteLine("");
 
-                    opcion = int.Parse(System.Console.ReadLine());
+                    opcion = int.TryParse(System.Console.ReadLine(), out int numero) ? numero : -1;
 
                     switch (opcion)
                     {
@@ -1087,8 +1087,8 @@ namespace Casino_Soft_3
         /// </summary>
         private static void LotariaPlantaArquitetonicaDaResidenciaT3()
         {
-            // Checked against the balance after Lotaria's debit, as in the school plan.
-            if (saldo - 479000 < 0)
+            // Checked with Lotaria's fee added back, as in the school plan.
+            if (saldo + 15966666 - 479000 < 0)
             {
                 System.Console.WriteLine("O valor para jogar é de: 479.000,00 kz !");
                 System.Console.WriteLine("---------------------------------------------------------");
@@ -1203,7 +1203,7 @@ namespace Casino_Soft_3
                     System.Console.WriteLine("---------------------------------------------------------");
                     System.Console.WriteLine("");
 
-                    opcion = int.Parse(System.Console.ReadLine());
+                    opcion = int.TryParse(System.Console.ReadLine(), out int numero) ? numero : -1;
 
                     switch (opcion)
                     {
@@ -1252,7 +1252,7 @@ namespace Casino_Soft_3
                 System.Console.WriteLine("0 - Sair");
                 System.Console.WriteLine("---------------------------------------------------------");
 
-                opcion = int.Parse(System.Console.ReadLine());
+                opcion = int.TryParse(System.Console.ReadLine(), out int numero) ? numero : -1;
 
                 switch (opcion)
                 {

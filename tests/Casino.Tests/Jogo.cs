@@ -30,10 +30,12 @@ namespace Casino.Tests
             processo = Process.Start(inicio);
             var leitor = new Thread(() =>
             {
-                var bloco = new char[4096];
+                var bloco = new byte[4096];
+                var letras = new char[4096];
+                var descodificador = Encoding.UTF8.GetDecoder();
                 int lidos;
-                while ((lidos = processo.StandardOutput.Read(bloco, 0, bloco.Length)) > 0)
-                    lock (saida) saida.Append(bloco, 0, lidos);
+                while ((lidos = processo.StandardOutput.BaseStream.Read(bloco, 0, bloco.Length)) > 0)
+                    lock (saida) saida.Append(letras, 0, descodificador.GetChars(bloco, 0, lidos, letras, 0));
             });
             leitor.IsBackground = true;
             leitor.Start();

@@ -13,13 +13,13 @@ namespace Casino.Tests
         [Fact]
         public void MenuPrincipalSaudaRecusaOpcaoInvalidaESaiComZero()
         {
-            var (ecra, codigo) = new Jogo(Nome, "7", "", "0").Terminar();
+            var (ecra, codigo) = new Jogo(Nome, "7", "", "", "", "0").Terminar();
 
             Assert.Contains("Seja Bem-vindo: Ana Silva as mil mentiras", ecra);
             Assert.Contains("O Sr. ainda não ganhou !", ecra);
             Assert.Contains("O Sr. ainda não gastou !", ecra);
             Assert.Contains("5 - Loja", ecra);
-            Assert.Contains("Opção inválida", ecra);
+            Assert.Equal(2, Regex.Matches(ecra, "Opção inválida").Count);
             Assert.Equal(0, codigo);
         }
 
@@ -41,12 +41,13 @@ namespace Casino.Tests
         [Fact]
         public void LevantamentoTiraOValorOuRecusaOQueOSaldoNaoCobre()
         {
-            string ecra = Jogo.Jogar(Nome, "3", "2", "100000000", "", "1", "30000000", "", "1", "80000000", "", "0", "0");
+            string ecra = Jogo.Jogar(Nome, "3", "2", "100000000", "", "1", "30000000", "", "1", "80000000", "", "1", "-5000000", "", "0", "0");
 
             Assert.Contains("O valor da sua conta agora é de: 70000000", ecra);
             string recusado = Depois(ecra, "Na sua Conta não se encontra esse valor digitado !");
             Assert.Contains("Valor: 70000000", recusado);
             Assert.Contains("Valor Levantado: 30000000 kz", recusado);
+            Assert.Equal(2, Regex.Matches(ecra, "Na sua Conta não se encontra esse valor digitado !").Count);
         }
 
         [Fact]
