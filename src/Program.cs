@@ -375,16 +375,16 @@ namespace Casino_Soft_3
                 // The prize amounts are also exclusive of their upper bound. For example, (1,
                 // 1000000) gives at most 999999, never the round figure printed in the row
                 // heading.
-                int MilionarioAQueGanhaUmValor = rnd.Next(1, 1000000);
+                int MilionarioBQueGanhaUmValor = rnd.Next(1, 1000000);
 
                 int MilionarioC = rnd.Next(1, 10);
-                int MilionarioD= rnd.Next(1, 5000000);
+                int MilionarioCQueGanhaUmValor= rnd.Next(1, 5000000);
 
                 int MilionarioE = rnd.Next(1, 10);
                 int MilionarioEQueGanhaUmValor = rnd.Next(1, 15000000);
 
                 int MilionarioF= rnd.Next(1, 10);
-                int MilionarioG = rnd.Next(1, 50000000);
+                int MilionarioFQueGanhaUmValor = rnd.Next(1, 50000000);
 
                 int MilionarioH = rnd.Next(1, 10);
                 int MilionarioHQueGanhaUmValor = rnd.Next(1, 100000000);
@@ -393,7 +393,7 @@ namespace Casino_Soft_3
                 int MilionarioIQueGanhaUmValor = rnd.Next(1, 1000000000);
 
                 int MilionarioJ = rnd.Next(1, 10);
-                int MilionarioJUmValor = rnd.Next(1, 2000000000);
+                int MilionarioJQueGanhaUmValor = rnd.Next(1, 2000000000);
 
                 int MilionarioK = rnd.Next(1, 10);
                 int MilionarioKQueGanhaUmValor = rnd.Next(1, 500000000);
@@ -404,13 +404,13 @@ namespace Casino_Soft_3
                 System.Console.WriteLine("Milionário de 1.000.000,00 kz número da sorte: "+ MilionarioB);
                 System.Console.WriteLine("---------------------------------------------------------");
 
-                System.Console.WriteLine("Milionário: " + MilionarioB  +" Ganhou um valor de: "+ MilionarioAQueGanhaUmValor +" kz");
+                System.Console.WriteLine("Milionário: " + MilionarioB  +" Ganhou um valor de: "+ MilionarioBQueGanhaUmValor +" kz");
                 System.Console.WriteLine("---------------------------------------------------------");
 
                 System.Console.WriteLine("Milionário  de 5.000.000,00 kz, número da sorte: " + MilionarioC);
                 System.Console.WriteLine("---------------------------------------------------------");
 
-                System.Console.WriteLine("Milionário: " + MilionarioC + " Ganhou o valor: " + MilionarioD + " kz");
+                System.Console.WriteLine("Milionário: " + MilionarioC + " Ganhou o valor: " + MilionarioCQueGanhaUmValor + " kz");
                 System.Console.WriteLine("---------------------------------------------------------");
 
                 System.Console.WriteLine("Milionário  de 15.000.000,00 kz, número da sorte: " + MilionarioE);
@@ -422,7 +422,7 @@ namespace Casino_Soft_3
                 System.Console.WriteLine("Milionário  de 50.000.000,00 kz, número da sorte: " + MilionarioF);
                 System.Console.WriteLine("---------------------------------------------------------");
 
-                System.Console.WriteLine("Milionário: " + MilionarioF + " Ganhou um valor de: " + MilionarioG + " kz");
+                System.Console.WriteLine("Milionário: " + MilionarioF + " Ganhou um valor de: " + MilionarioFQueGanhaUmValor + " kz");
                 System.Console.WriteLine("---------------------------------------------------------");
 
                 System.Console.WriteLine("Milionário  de 100.000.000,00 kz, número da sorte: " + MilionarioH);
@@ -440,7 +440,7 @@ namespace Casino_Soft_3
                 System.Console.WriteLine("Milionário  de 2.000.000.000,00 kz, número da sorte: " + MilionarioJ);
                 System.Console.WriteLine("---------------------------------------------------------");
 
-                System.Console.WriteLine("Milionário: " + MilionarioJ + " Ganhou um valor de: " + MilionarioJUmValor + " kz");
+                System.Console.WriteLine("Milionário: " + MilionarioJ + " Ganhou um valor de: " + MilionarioJQueGanhaUmValor + " kz");
                 System.Console.WriteLine("---------------------------------------------------------");
 
                 System.Console.WriteLine("Milionário  de 500.000.000,00 kz, número da sorte: " + MilionarioK);
@@ -455,16 +455,16 @@ namespace Casino_Soft_3
                 long GanhouTotalR = 0;
 
                 if (MilionarioB == MilionarioA)
-                    GanhouTotalR = GanhouTotalR + MilionarioAQueGanhaUmValor;
+                    GanhouTotalR = GanhouTotalR + MilionarioBQueGanhaUmValor;
 
                 if (MilionarioC == MilionarioA)
-                    GanhouTotalR = GanhouTotalR + MilionarioD;
+                    GanhouTotalR = GanhouTotalR + MilionarioCQueGanhaUmValor;
 
                 if (MilionarioE == MilionarioA)
                     GanhouTotalR = GanhouTotalR + MilionarioEQueGanhaUmValor;
 
                 if (MilionarioF == MilionarioA)
-                    GanhouTotalR = GanhouTotalR + MilionarioG;
+                    GanhouTotalR = GanhouTotalR + MilionarioFQueGanhaUmValor;
 
                 if (MilionarioH == MilionarioA)
                     GanhouTotalR = GanhouTotalR + MilionarioHQueGanhaUmValor;
@@ -473,7 +473,7 @@ namespace Casino_Soft_3
                     GanhouTotalR = GanhouTotalR + MilionarioIQueGanhaUmValor;
 
                 if (MilionarioJ == MilionarioA)
-                    GanhouTotalR = GanhouTotalR + MilionarioJUmValor;
+                    GanhouTotalR = GanhouTotalR + MilionarioJQueGanhaUmValor;
 
                 if (MilionarioK == MilionarioA)
                     GanhouTotalR = GanhouTotalR + MilionarioKQueGanhaUmValor;
