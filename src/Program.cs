@@ -66,16 +66,16 @@ namespace Casino_Soft_3
 
                 // Sums both kinds of winnings. When it is 0, the "not won yet" line is printed
                 // instead.
-                double valorQueGanhouDoDinheiro = saldoQueGanhouDoDinheiro + saldoQueGanhouDaPlanta;
+                double totalGanho = saldoQueGanhouDoDinheiro + saldoQueGanhouDaPlanta;
 
 
-                if (valorQueGanhouDoDinheiro > 0)
+                if (totalGanho > 0)
                 {
                     System.Console.WriteLine("Total do valor Ganho");
                     System.Console.WriteLine("---------------------------------------------------------");
-                    System.Console.WriteLine(": " + valorQueGanhouDoDinheiro + " kz");
+                    System.Console.WriteLine(": " + totalGanho + " kz");
                 }
-                else if (valorQueGanhouDoDinheiro <= 0)
+                else if (totalGanho <= 0)
                 {
                     System.Console.WriteLine("O Sr. ainda não ganhou !");
                 }
